@@ -2299,6 +2299,7 @@ namespace YoutubeScraper
                 System.IO.Stream stream = response.GetResponseStream();
                 System.IO.StreamReader streamrdr = new System.IO.StreamReader(stream);
                 string currentversion = streamrdr.ReadToEnd();
+                response.Close();
                 int icurrentversion = Conversions.ToInteger(currentversion);
                 if (icurrentversion > _currentversion)
                 {
@@ -2437,7 +2438,7 @@ namespace YoutubeScraper
                     string proxyfile = txtproxyfile.Text;
                     if (Operators.CompareString(proxyfile, string.Empty, false) != 0)
                     {
-                        _timeout = Convert.ToInt32(txttimeout.Text);
+                        _timeout = Convert.ToInt32(txttimeout.Text) * 1000;
                         System.IO.TextReader tr = new System.IO.StreamReader(proxyfile);
                         string line;
                         int n;
@@ -2638,6 +2639,7 @@ namespace YoutubeScraper
                         datastream = httpsresponse.GetResponseStream();
                         httpsresponse2 = new System.IO.StreamReader(datastream);
                         html = httpsresponse2.ReadToEnd();
+                        httpsresponse.Close();
                     }
                     else
                     {
@@ -2647,6 +2649,7 @@ namespace YoutubeScraper
                         System.IO.Stream datastream = httpsresponse.GetResponseStream();
                         httpsresponse2 = new System.IO.StreamReader(datastream);
                         html = httpsresponse2.ReadToEnd();
+                        httpsresponse.Close();
                     }
                     ok = true;
                 }
@@ -2663,21 +2666,21 @@ namespace YoutubeScraper
             {
                 int found = html.IndexOf("<div id=\"results\" class=\"display-mode\">");
                 html = Strings.Right(html, html.Length - found);
-                found = html.IndexOf("</div></li></ol></div></div></div></div></div></div></div>") + 6;
+                found = html.IndexOf("href=\"") + 6;
                 int end;
                 string segment = html.Substring(found, html.Length - found);
                 html = segment;
                 end = segment.IndexOf("\"");
                 segment = segment.Substring(0, end);
                 html = html.Substring(end, html.Length - end);
-                if (!(segment.IndexOf("yt-section-link") == -1) & segment.IndexOf("yt-lockup-channel") == -1 & segment.IndexOf("yt-promoted-video") == -1)
+                if (!(segment.IndexOf("/watch?v=") == -1) & segment.IndexOf("yt-lockup-channel") == -1 & segment.IndexOf("yt-promoted-video") == -1)
                 {
                     string title = string.Empty;
                     try
                     {
                         found = html.IndexOf("<div class=\"yt-lockup-content\">") + 10;
                         title = html.Substring(found, html.Length - found);
-                        found = title.IndexOf("<h3 class=\"yt-lockup-title\">") + 10;
+                        found = title.IndexOf("<h3 class=\"yt-lockup-title\">") + 28;
                         title = title.Substring(found, title.Length - found);
                         html = title;
                         title = title.Replace("amp;", "").Replace("amp;", "");
