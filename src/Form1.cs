@@ -2926,6 +2926,7 @@ namespace YoutubeScraper
                     System.IO.Stream stream = response.GetResponseStream();
                     System.IO.StreamReader reader = new System.IO.StreamReader(stream);
                     string html = reader.ReadToEnd();
+                    response.Close();
                     DataTable links = GetLinks(html);
                     ArrayList skiplist = new ArrayList();
                     int k;
@@ -2990,7 +2991,7 @@ namespace YoutubeScraper
                     if (_lowest)
                     {
                         DataView view = new DataView(links);
-                        view.Sort = "order ASC";
+                        view.Sort = "order DESC";
                         links = view.ToTable();
                         if (links.Rows.Count > 1)
                         {
@@ -3004,7 +3005,7 @@ namespace YoutubeScraper
                     if (_highest)
                     {
                         DataView view = new DataView(links);
-                        view.Sort = "order DESC";
+                        view.Sort = "order ASC";
                         links = view.ToTable();
                         if (links.Rows.Count > 1)
                         {
@@ -3172,7 +3173,7 @@ namespace YoutubeScraper
             found = html.IndexOf("\"url_encoded_fmt_stream_map\":\"");
             html = Strings.Right(html, html.Length - found);
             found = html.IndexOf("\",");
-            html = Strings.Left(html, found);
+            html = Strings.Left(html, found + 1);
             finished = false;
             string type;
             bool is3d = false;
