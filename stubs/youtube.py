@@ -45,7 +45,7 @@ def make_ca():
     if not os.path.exists(ca):
         os.makedirs(CA_DIR, exist_ok=True)
         openssl("req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650",
-                "-subj", "/CN=Video site stand-in CA", "-keyout", os.path.join(CA_DIR, "ca.key"), "-out", ca,
+                "-subj", "/CN=Video site stand-in CA " + os.urandom(4).hex(), "-keyout", os.path.join(CA_DIR, "ca.key"), "-out", ca,
                 "-addext", "basicConstraints=critical,CA:TRUE", "-addext", "keyUsage=critical,keyCertSign,cRLSign")
     return ca
 
