@@ -28,6 +28,7 @@ VERSION = sys.argv[2] if len(sys.argv) > 2 else "160"
 CA_DIR = os.path.join(os.path.dirname(os.path.abspath(__file__)), ".ca")
 LEAF_DIR = tempfile.mkdtemp(prefix="youtube-stand-in-")
 PER_PAGE = 20
+UNITS = ["hours", "days", "weeks", "months", "years"]
 # itag names as the program's format switch writes them: types, resolutions,
 # one 3D format (200) and one it doesn't know (itag99).
 FORMATS = [("itag22", "video/webm"), ("itag2", "video/mp4"), ("itag13", "video/x-flv"),
@@ -47,7 +48,6 @@ def make_ca():
         openssl("req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650",
                 "-subj", "/CN=Video site stand-in CA " + os.urandom(4).hex(), "-keyout", os.path.join(CA_DIR, "ca.key"), "-out", ca,
                 "-addext", "basicConstraints=critical,CA:TRUE", "-addext", "keyUsage=critical,keyCertSign,cRLSign")
-    return ca
 
 
 def context_for(host):
@@ -88,15 +88,15 @@ def results_page(query):
         d = digest(words, sp, page, i)
         video = base64.urlsafe_b64encode(d).decode()[:11]
         seconds = number(d, 0, 2) % 3600 + 5
-        units = ["hours", "days", "weeks", "months", "years"]
+        author = name + str(d[2] % 90 + 10)
         items.append(
             '<li><div class="yt-lockup yt-lockup-video"><a href="/watch?v=%s" class="yt-uix-sessionlink">'
             '<img src="/vi/%s/default.jpg"></a><div class="yt-lockup-content">'
             '<h3 class="yt-lockup-title">%s</h3><div class="yt-lockup-byline">by <a href="/user/%s">%s</a></div>'
             '<div class="yt-lockup-meta"><ul><li>%d %s ago</li><li>%s views</li></ul></div>'
             '<span aria-label="%d minutes">%d:%02d</span></div></div></li>'
-            % (video, video, html.escape("%s & more, part %d" % (words.title(), n)), name + str(d[2] % 90 + 10),
-               name + str(d[2] % 90 + 10), d[3] % 11 + 1, units[d[4] % 5], format(number(d, 5, 9) % 10**7, ","),
+            % (video, video, html.escape("%s & more, part %d" % (words.title(), n)), author, author,
+               d[3] % 11 + 1, UNITS[d[4] % 5], format(number(d, 5, 9) % 10**7, ","),
                seconds // 60, seconds // 60, seconds % 60))
     return ('<html><head><title>%s - YouTube</title></head><body><div id="page">'
             '<div id="results" class="display-mode"><ol class="item-section">%s</ol></div>'
@@ -163,6 +163,7 @@ class Handler(BaseHTTPRequestHandler):
 
     def log_request(self, code="-", size="-"):
         print(self.command, ("https://" + self.tunnel if self.tunnel else "") + self.path, code, flush=True)
+
 
 if __name__ == "__main__":
     make_ca()

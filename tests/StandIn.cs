@@ -15,7 +15,6 @@ namespace YoutubeScraper.Tests
     public sealed class StandIn : IDisposable
     {
         public static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
-        static bool trusted;
         readonly Process process;
         readonly List<string> lines = new List<string>();
         public readonly int Port;
@@ -34,9 +33,7 @@ namespace YoutubeScraper.Tests
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); started.Set(); };
             process.BeginOutputReadLine();
             Assert.True(started.Wait(60000), "the stand-in did not start");
-            if (!trusted)
-                Process.Start(new ProcessStartInfo("cert-sync", "--quiet --user stubs/.ca/ca.pem") { WorkingDirectory = Root, UseShellExecute = false }).WaitForExit();
-            trusted = true;
+            Process.Start(new ProcessStartInfo("cert-sync", "--quiet --user stubs/.ca/ca.pem") { WorkingDirectory = Root, UseShellExecute = false }).WaitForExit();
             Use();
         }
 
