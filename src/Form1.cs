@@ -3292,7 +3292,7 @@ namespace YoutubeScraper
         {
             if (_downloads == 1)
             {
-                ToolStripStatusLabel1.Text = _currentfile + " - " + e.ProgressPercentage.ToString() + "%";
+                BeginInvoke(new Action(() => ToolStripStatusLabel1.Text = _currentfile + " - " + e.ProgressPercentage.ToString() + "%"));
             }
 
             if (e.ProgressPercentage == 100)
