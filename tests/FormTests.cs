@@ -19,7 +19,7 @@ namespace YoutubeScraper.Tests
             timer.Tick += (s, e) =>
             {
                 timer.Stop();
-                var form = (Form1)Application.OpenForms[0];
+                var form = (Form1)Application.OpenForms.Cast<Form>().Last();
                 title = form.Text;
                 tabs = string.Join("|", form.TabControl1.TabPages.Cast<TabPage>().Select(t => t.Text));
                 iconSize = form.Icon.Size;

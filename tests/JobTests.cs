@@ -143,11 +143,13 @@ namespace YoutubeScraper.Tests
         const string Offer = "A new updates exist for Youtube Scraper would you like to download it now?";
         readonly string updater = Path.Combine(Application.StartupPath, "autoupdater.exe");
         readonly StandIn standIn;
+        Form1 form;
 
         public UpdateTests(StandIn standIn) => this.standIn = standIn;
 
         public void Dispose()
         {
+            form?.Dispose();
             File.Delete(updater);
             File.Delete(Path.Combine(Application.StartupPath, "autoupdater.args"));
             standIn.Use();
@@ -157,7 +159,6 @@ namespace YoutubeScraper.Tests
         {
             using (var server = new StandIn(version))
             {
-                Form1 form = null;
                 Assert.Equal(said, Ui.Answer(() =>
                 {
                     form = Ui.Open();
