@@ -2916,7 +2916,7 @@ namespace YoutubeScraper
                 _videos.RemoveAt(0);
                 string videoid = GetVideoId(videourl);
                 System.Net.CookieContainer cookies = new System.Net.CookieContainer();
-                ToolStripStatusLabel1.Text = "Processing: " + videourl;
+                BeginInvoke(new Action(() => ToolStripStatusLabel1.Text = "Processing: " + videourl));
                 try
                 {
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(videourl);
@@ -3016,7 +3016,7 @@ namespace YoutubeScraper
                             }
                         }
                     }
-                    ToolStripStatusLabel1.Text = "Downloading: " + videourl;
+                    BeginInvoke(new Action(() => ToolStripStatusLabel1.Text = "Downloading: " + videourl));
                     if (links.Rows.Count > 0)
                     {
                         for (k = 0; k <= links.Rows.Count - 1; k++)
@@ -3027,7 +3027,7 @@ namespace YoutubeScraper
                                 {
                                     if (_downloading < _downloads)
                                     {
-                                        ToolStripStatusLabel1.Text = "Starting download...";
+                                        BeginInvoke(new Action(() => ToolStripStatusLabel1.Text = "Starting download..."));
                                         break;
                                     }
                                 }
@@ -3061,7 +3061,7 @@ namespace YoutubeScraper
                                 }
                                 else
                                 {
-                                    ToolStripStatusLabel1.Text = "Downloading video " + current.ToString() + " of " + total.ToString();
+                                    BeginInvoke(new Action(() => ToolStripStatusLabel1.Text = "Downloading video " + current.ToString() + " of " + total.ToString()));
                                 }
                                 string folder = string.Empty;
                                 if (_createfolder)
@@ -3108,7 +3108,7 @@ namespace YoutubeScraper
                 }
                 if (_stopdownload)
                 {
-                    ToolStripStatusLabel1.Text = "Download Stopped";
+                    BeginInvoke(new Action(() => ToolStripStatusLabel1.Text = "Download Stopped"));
                     return;
                 }
                 current = current + 1;
